@@ -7,6 +7,13 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 [assembly: EdmSchemaAttribute()]
+#region EDM 关系源元数据 - EDM Relationship Metadata
+
+[assembly: EdmRelationshipAttribute("TeachBookManagerModel", "FK_BookOut_BookStore", "BookStore", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TeachBookManagerModel.BookStore), "BookOut", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TeachBookManagerModel.BookOut), true)]
+[assembly: EdmRelationshipAttribute("TeachBookManagerModel", "FK_BookOut_Users", "Users", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TeachBookManagerModel.Users), "BookOut", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TeachBookManagerModel.BookOut), true)]
+[assembly: EdmRelationshipAttribute("TeachBookManagerModel", "FK_BookStore_Users", "Users", System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(TeachBookManagerModel.Users), "BookStore", System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(TeachBookManagerModel.BookStore), true)]
+
+#endregion
 
 namespace TeachBookManagerModel
 {
